@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 using System.Security.Cryptography;
-using UnityEngine;
 using CodeStage.AntiCheat.Common;
 using Object = System.Object;
 

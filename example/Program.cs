@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using CodeStage.AntiCheat.Common;
 using CodeStage.AntiCheat.Detectors;
 using CodeStage.AntiCheat.ObscuredTypes;
 using CodeStage.AntiCheat.Storage;
@@ -59,7 +60,7 @@ internal static unsafe class Program
 		Console.WriteLine($"Script table: {scripts.TotalTypes} types in {scripts.TotalFiles} files, first type {firstType}; TotalFiles written 7 on a new MonoScriptData, read back {fresh.TotalFiles}");
 
 		DecimalLongBytesUnion union = new DecimalLongBytesUnion { l1 = 0x0807060504030201, l2 = 0x100F0E0D0C0B0A09 };
-		var b = union.b16;
+		ACTkByte16 b = union.b16;
 		Console.WriteLine($"DecimalLongBytesUnion: l1 0x{union.l1:X16}, l2 0x{union.l2:X16}, bytes {b.b1} {b.b2} {b.b3} {b.b4} {b.b5} {b.b6} {b.b7} {b.b8} {b.b9} {b.b10} {b.b11} {b.b12} {b.b13} {b.b14} {b.b15} {b.b16}");
 	}
 

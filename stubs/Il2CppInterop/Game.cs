@@ -39,8 +39,8 @@ namespace StandIn
 			Il2CppClass speedHack = IL2CPP.DefineClass(Name, "CodeStage.AntiCheat.Detectors", "SpeedHackDetectionInfo", null, cheatDetectionInfo);
 			for (int i = 0; i < SpeedHackFlags.Length; i++)
 				speedHack.Field(BackingField(SpeedHackFlags[i]), i, 1).Method(100665136 + i, "get_" + SpeedHackFlags[i], Getter<bool>(IL2CPP.Boolean, SpeedHackFlags[i]));
-			speedHack.Method(100665142, "GetDetectionInfo", (obj, param) => IL2CPP.NewString(DescribeSpeedHack(obj)))
-				.Method(100665143, "ToString", (obj, param) => IL2CPP.NewString(DescribeSpeedHack(obj)));
+			NativeMethod describeSpeedHack = (obj, param) => IL2CPP.NewString(DescribeSpeedHack(obj));
+			speedHack.Method(100665142, "GetDetectionInfo", describeSpeedHack).Method(100665143, "ToString", describeSpeedHack);
 
 			Il2CppClass fileSettings = IL2CPP.DefineClass(Name, "CodeStage.AntiCheat.Storage", "IObscuredFileSettings")
 				.Method(100663612, "get_LocationKind", null)

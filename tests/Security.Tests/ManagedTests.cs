@@ -12,6 +12,7 @@ namespace Security.Tests
 		{
 			Assert.Equal("U2VjdXJpdHk=", Base64Utils.ToBase64("Security"));
 			Assert.Equal("Security", Base64Utils.FromBase64ToString("U2VjdXJpdHk="));
+			Assert.Equal("€ Пароль 日本", Base64Utils.FromBase64ToString(Base64Utils.ToBase64("€ Пароль 日本")));
 			Assert.Equal(new[] { 'k', 'e', 'y' }, Base64Utils.FromBase64ToChars(Base64Utils.ToBase64(new[] { 'k', 'e', 'y' })));
 			Assert.Throws<FormatException>(() => Base64Utils.FromBase64ToString("not base64!"));
 		}

@@ -1,6 +1,7 @@
 using System;
 using System.Security;
 using System.Security.Cryptography;
+using System.Text;
 using CodeStage.AntiCheat.Common;
 using Object = System.Object;
 
@@ -25,9 +26,7 @@ namespace CodeStage.AntiCheat.Utils
 			// Throws FormatException on malformed base64.
 			byte[] bytes = Convert.FromBase64String(value);
 
-			char[] chars = new char[bytes.Length];
-			// Each byte widens to one char, mirroring the one-byte-per-char encoding in ToBase64.
-			Array.Copy(bytes, chars, bytes.Length);
+			char[] chars = Encoding.UTF8.GetChars(bytes);
 			bytes.Secure();
 
 			return chars;
@@ -47,13 +46,7 @@ namespace CodeStage.AntiCheat.Utils
 
 		public static string ToBase64(char[] value)
 		{
-			byte[] bytes = new byte[value.Length];
-			for (int i = 0; i < value.Length; i++)
-			{
-				// The cast keeps only the low byte, so characters above 255 do not survive a round
-				// trip.
-				bytes[i] = (byte)value[i];
-			}
+			byte[] bytes = Encoding.UTF8.GetBytes(value);
 
 			string result = Convert.ToBase64String(bytes);
 

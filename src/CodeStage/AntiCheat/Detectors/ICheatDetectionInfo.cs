@@ -19,10 +19,9 @@ namespace CodeStage.AntiCheat.Detectors
         {
             // Fails early if this wrapper has no native object, before anything is invoked.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exceptionPtr = default;
             // Resolves the method against the object's runtime class, so the implementing type's
             // override runs; the call takes no arguments, hence null.
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ICheatDetectionInfo.NativeMethodInfoPtr_GetDetectionInfo_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ICheatDetectionInfo.NativeMethodInfoPtr_GetDetectionInfo_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exceptionPtr);
             // A native exception is rethrown here as a managed one, so the result is only read
             // after a successful call.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

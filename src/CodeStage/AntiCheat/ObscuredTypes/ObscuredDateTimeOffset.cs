@@ -301,19 +301,18 @@ public struct ObscuredDateTimeOffset
 		// exc receives the native exception pointer from the call and is zero when the call
 		// completed normally.
 		nint exc;
-		nint* param = null;
 		// GenerateKey is static, so the instance argument is IntPtr.Zero. It takes no parameters,
 		// so the argument array is null; adding a parameter would mean passing a real array of
 		// argument pointers here.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateKey_Public_Static_Int64_0, IntPtr.Zero, (void**)param, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateKey_Public_Static_Int64_0, IntPtr.Zero, null, out exc);
 		// Turns a native exception reported through exc into a managed throw before the result is
-		// touched. Without this step, a failed call would go straight on to unboxing whatever ptr
+		// touched. Without this step, a failed call would go straight on to unboxing whatever result
 		// holds.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// il2cpp_runtime_invoke hands back a value-type result boxed in a runtime object, and
 		// unboxing yields a pointer to its 8-byte payload, read here as the key. This read must
 		// stay after the exception check, because a call that threw leaves no result box to read
 		// from.
-		return *(long*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(long*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

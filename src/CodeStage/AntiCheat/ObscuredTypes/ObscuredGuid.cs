@@ -163,7 +163,7 @@ public struct ObscuredGuid
 		// Static methods pass zero as the instance pointer and a null argument list, because
 		// GenerateKey takes no parameters and has no receiver. Any managed exception thrown
 		// natively comes back in the out parameter instead of unwinding through this frame.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateKey_Public_Static_Int64_0, (nint)0, (void**)null, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateKey_Public_Static_Int64_0, 0, null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// il2cpp_runtime_invoke always returns value-type results boxed, so the 64-bit key is read
 		// out of the box's payload rather than from the returned pointer itself.
@@ -184,7 +184,7 @@ public struct ObscuredGuid
 		// The method is private on the native side, but invoking through its MethodInfo pointer
 		// bypasses that. A managed caller therefore depends on that method keeping this exact
 		// signature.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareArrays_Private_Static_Boolean_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, (nint)0, (void**)arguments, out nint exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareArrays_Private_Static_Boolean_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, 0, (void**)arguments, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean result is boxed like any other value-type return, so it is unboxed the same
 		// way as the key above.

@@ -32,10 +32,10 @@ namespace CodeStage.AntiCheat.Utils
 		public static unsafe void PreventScreenRecording()
 		{
 			// Static call with no instance and no arguments; the return value is not used.
-			var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreventScreenRecording_Public_Static_Void_0, System.IntPtr.Zero, null, out var __exception_0);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreventScreenRecording_Public_Static_Void_0, System.IntPtr.Zero, null, out var exc);
 			// Native exceptions only surface through this check, so dropping it would hide a
 			// failure to block recording.
-			Il2CppException.RaiseExceptionIfNecessary(__exception_0);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[global::Il2CppInterop.Common.Attributes.CallerCount(18859)]
@@ -43,9 +43,9 @@ namespace CodeStage.AntiCheat.Utils
 		public static unsafe void AllowScreenRecording()
 		{
 			// Same call shape as PreventScreenRecording, using the other method handle.
-			var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllowScreenRecording_Public_Static_Void_0, System.IntPtr.Zero, null, out var __exception_0);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllowScreenRecording_Public_Static_Void_0, System.IntPtr.Zero, null, out var exc);
 			// Rethrows any native failure so a caller is not left thinking recording was allowed.
-			Il2CppException.RaiseExceptionIfNecessary(__exception_0);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		public AndroidScreenRecordingBlocker(System.IntPtr pointer) : base(pointer)

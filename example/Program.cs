@@ -1,5 +1,5 @@
 // The example: it does the host's part (the stand-in runtime loads the game's classes; the native
-// objects that a game hands to a mod are made here), then calls every job through the proxies.
+// objects that a game hands to a mod are made here), then calls every proxy.
 using System;
 using System.Linq;
 using System.Text;
@@ -32,7 +32,7 @@ internal static unsafe class Program
 		SetField(settingsClass, settings, "<ValidateDataIntegrity>k__BackingField", true);
 		SetField(settingsClass, settings, "<AutoSave>k__BackingField", false);
 
-		// The mod's part: every job through the proxies.
+		// The mod's part: a call to every proxy.
 		Console.WriteLine($"Speed hack flags: environment {info.CheatedEnvironment}, realtime {info.CheatedRealtime}, dsp {info.CheatedDsp}, time scale {info.CheatedTimeScale}, reliable {info.CheatedReliable}");
 		Console.WriteLine($"GetDetectionInfo(): {info.GetDetectionInfo()}");
 		Console.WriteLine($"ToString(): {info}");

@@ -13,7 +13,7 @@ using MonoScriptData = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScript
 namespace Security.Tests
 {
 	/// <summary>
-	/// Every job through the proxies, over native objects made as the game makes them.
+	/// Every proxy, called over native objects made as the game makes them.
 	/// </summary>
 	public unsafe class ProxyTests
 	{
